@@ -1,0 +1,22 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.HostCoreServer.HWSystem.Messages
+{
+    /// <summary>
+    /// Code 59, fatal severity, log only; parameters are name, layer and slot.
+    /// </summary>
+    public class MCRoutingFailed : BaseMessage
+    {
+        public MCRoutingFailed(object name, object layer, object slot) : base(Severity.fatal)
+        {
+            ModuleName = "HWSystem";
+            MainModuleNumber = 211;
+            SubModuleNumber = 13;
+            MessageCode = 59;
+            DialogFormat = DialogFormat.LogFile;
+            AddParameter((object)name);
+            AddParameter((object)layer);
+            AddParameter((object)slot);
+        }
+    }
+}

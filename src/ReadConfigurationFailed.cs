@@ -1,0 +1,22 @@
+using torneTec.Common.MessageHandler;
+
+namespace torneTec.HostCoreServer.HWSystem.Messages
+{
+    /// <summary>
+    /// Code 25, error, log only; parameters are DS_Number, layer and slot, in that order.
+    /// </summary>
+    public class ReadConfigurationFailed : BaseMessage
+    {
+        public ReadConfigurationFailed(object DS_Number, object layer, object slot) : base(Severity.error)
+        {
+            ModuleName = "HWSystem";
+            MainModuleNumber = 211;
+            SubModuleNumber = 13;
+            MessageCode = 25;
+            DialogFormat = DialogFormat.LogFile;
+            AddParameter((object)DS_Number);
+            AddParameter((object)layer);
+            AddParameter((object)slot);
+        }
+    }
+}
