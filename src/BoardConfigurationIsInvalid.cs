@@ -14,8 +14,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 54;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)Name);
-            AddParameter((object)layer);
+            AddParameter(Name);
+            AddParameter(layer);
         }
     }
 }

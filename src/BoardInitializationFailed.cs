@@ -14,8 +14,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 36;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
+            AddParameter(param1);
+            AddParameter(param2);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 2;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)diagInfo);
+            AddParameter(diagInfo);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 48;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
+            AddParameter(param1);
         }
     }
 }

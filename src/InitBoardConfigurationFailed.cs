@@ -14,8 +14,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 60;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)name);
-            AddParameter((object)layer);
+            AddParameter(name);
+            AddParameter(layer);
         }
     }
 }

@@ -29,8 +29,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 13;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
+            AddParameter(param1);
+            AddParameter(param2);
         }
     }
 
@@ -91,8 +91,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 17;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
+            AddParameter(param1);
+            AddParameter(param2);
         }
     }
 
@@ -109,7 +109,7 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 3585;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
+            AddParameter(param1);
         }
     }
 
@@ -125,8 +125,8 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 3586;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
+            AddParameter(param1);
+            AddParameter(param2);
         }
     }
 

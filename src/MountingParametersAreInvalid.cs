@@ -14,9 +14,9 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 55;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)Name);
-            AddParameter((object)layer);
-            AddParameter((object)slot);
+            AddParameter(Name);
+            AddParameter(layer);
+            AddParameter(slot);
         }
     }
 }

@@ -14,9 +14,9 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 62;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)name);
-            AddParameter((object)layer);
-            AddParameter((object)slot);
+            AddParameter(name);
+            AddParameter(layer);
+            AddParameter(slot);
         }
     }
 }

@@ -14,9 +14,9 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 24;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)DS_Number);
-            AddParameter((object)layer);
-            AddParameter((object)slot);
+            AddParameter(DS_Number);
+            AddParameter(layer);
+            AddParameter(slot);
         }
     }
 }

@@ -14,10 +14,10 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 41;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
-            AddParameter((object)param3);
-            AddParameter((object)param4);
+            AddParameter(param1);
+            AddParameter(param2);
+            AddParameter(param3);
+            AddParameter(param4);
         }
     }
 }

@@ -14,9 +14,9 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 23;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)param1);
-            AddParameter((object)param2);
-            AddParameter((object)param3);
+            AddParameter(param1);
+            AddParameter(param2);
+            AddParameter(param3);
         }
     }
 }

@@ -14,9 +14,9 @@ namespace torneTec.HostCoreServer.HWSystem.Messages
             SubModuleNumber = 13;
             MessageCode = 27;
             DialogFormat = DialogFormat.LogFile;
-            AddParameter((object)dsnumber);
-            AddParameter((object)layer);
-            AddParameter((object)slot);
+            AddParameter(dsnumber);
+            AddParameter(layer);
+            AddParameter(slot);
         }
     }
 }
